@@ -1,0 +1,85 @@
+using System;
+using System.Text;
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+
+namespace ObvaTia.Sdk.Generated.Model {
+    /// <summary>
+    /// GatewayPage
+    /// </summary>
+    [DataContract(Name = "GatewayPage")]
+    public class GatewayPage {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GatewayPage" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        protected GatewayPage() { }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GatewayPage" /> class.
+        /// </summary>
+        /// <param name="items">items (required).</param>
+        /// <param name="nextCursor">Opaque keyset continuation for items — null exactly when none left. (required).</param>
+        public GatewayPage(List<Gateway> items = default(List<Gateway>), string nextCursor = default(string)) {
+            // to ensure "items" is required (not null)
+            if (items == null) {
+                throw new ArgumentNullException("items is a required property for GatewayPage and cannot be null");
+            }
+            // The caller's list is stored by reference, so later changes to it show up in this
+            // page.
+            this.Items = items;
+            // to ensure "nextCursor" is required (not null)
+            if (nextCursor == null) {
+                throw new ArgumentNullException("nextCursor is a required property for GatewayPage and cannot be null");
+            }
+            // This check applies only to this constructor. Deserialized pages are built through
+            // the protected parameterless constructor, so next_cursor keeps whatever the JSON
+            // held, including null.
+            this.NextCursor = nextCursor;
+        }
+        
+        /// <summary>
+        /// Gets or Sets Items
+        /// </summary>
+        [DataMember(Name = "items", IsRequired = true, EmitDefaultValue = true)]
+        public List<Gateway> Items { get; set; }
+
+        /// <summary>
+        /// Opaque keyset continuation for items — null exactly when none left.
+        /// </summary>
+        /// <value>Opaque keyset continuation for items — null exactly when none left.</value>
+        [DataMember(Name = "next_cursor", IsRequired = true, EmitDefaultValue = true)]
+        public string NextCursor { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString() {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("class GatewayPage {\n");
+            // List<T> does not override ToString, so this prints the list's type name, not the
+            // gateways.
+            sb.Append("  Items: ").Append(Items).Append("\n");
+            sb.Append("  NextCursor: ").Append(NextCursor).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson() {
+            // Keys follow the DataMember names, items and next_cursor. A null cursor is written as
+            // an explicit null.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+    }
+}
