@@ -10,8 +10,8 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using FileParameter = ObvaTia.Sdk.Client.FileParameter;
-using OpenAPIDateConverter = ObvaTia.Sdk.Client.OpenAPIDateConverter;
+using FileParameter = ObvaTia.Sdk.Generated.Client.FileParameter;
+using OpenAPIDateConverter = ObvaTia.Sdk.Generated.Client.OpenAPIDateConverter;
 using System.ComponentModel.DataAnnotations;
 
 namespace ObvaTia.Sdk.Generated.Model

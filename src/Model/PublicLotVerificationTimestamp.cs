@@ -16,9 +16,8 @@ using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using FileParameter = ObvaTia.Sdk.Client.FileParameter;
-using OpenAPIDateConverter = ObvaTia.Sdk.Client.OpenAPIDateConverter;
-using ObvaTia.Sdk.Converters;
+using FileParameter = ObvaTia.Sdk.Generated.Client.FileParameter;
+using OpenAPIDateConverter = ObvaTia.Sdk.Generated.Client.OpenAPIDateConverter;
 
 namespace ObvaTia.Sdk.Generated.Model
 {

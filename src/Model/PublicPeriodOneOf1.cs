@@ -15,9 +15,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using System.ComponentModel.DataAnnotations;
-using FileParameter = ObvaTia.Sdk.Client.FileParameter;
-using OpenAPIDateConverter = ObvaTia.Sdk.Client.OpenAPIDateConverter;
-using ObvaTia.Sdk.Converters;
+using FileParameter = ObvaTia.Sdk.Generated.Client.FileParameter;
+using OpenAPIDateConverter = ObvaTia.Sdk.Generated.Client.OpenAPIDateConverter;
 
 namespace ObvaTia.Sdk.Generated.Model
 {

@@ -5,8 +5,8 @@ using System.Runtime.Serialization;
 using System.Text;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
-using FileParameter = ObvaTia.Sdk.Client.FileParameter;
-using OpenAPIDateConverter = ObvaTia.Sdk.Client.OpenAPIDateConverter;
+using FileParameter = ObvaTia.Sdk.Generated.Client.FileParameter;
+using OpenAPIDateConverter = ObvaTia.Sdk.Generated.Client.OpenAPIDateConverter;
 
 namespace ObvaTia.Sdk.Generated.Model
 {

@@ -249,7 +249,7 @@ public sealed class EventStream : IAsyncEnumerable<ServerSentEvent>, IDisposable
         // Network errors and retryable statuses get a delay; any other API error ends the stream
         // on the first failure.
         var retryable = error is NetworkError
-            || (error is ApiError e && RetryPolicy.IsRetryableStatus(e.Status));
+            || (error is ApiError e && RetryPolicy.IsRetryableStatus(e.Status, e.Code, keyed: false));
         _failures++;
         var hint = (error as ApiError)?.RetryAfter;
         var delay = retryable && _failures < _policy.Attempts

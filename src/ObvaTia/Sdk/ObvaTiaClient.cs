@@ -149,8 +149,7 @@ namespace ObvaTia.Sdk
 
             // The transport does not own the handler; the handler's lifetime is governed by _owned
             // instead.
-            _transport = new Transport(handler, baseUrl, provider!, options.Tenant, options.Timeout, options.Retry,
-                owns: false);
+            _transport = new Transport(handler, baseUrl, provider!, options.Tenant, options.Timeout, options.Retry);
             // HttpClient's own timeout is disabled because the transport bounds the whole call.
             _http = new HttpClient(_transport,  disposeHandler: true) { Timeout = Timeout.InfiniteTimeSpan };
             _apiClient = new ApiClient(_http, _transport.Prefix);
