@@ -15,26 +15,6 @@ namespace ObvaTia.Sdk.Generated.Api
     public partial class RegistryApi : IDisposable, IRegistryApi, IRegistryApiSync, ObvaTia.Sdk.Generated.Client.IApiAccessor, IRegistryApiAsync
     {
         /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public ObvaTia.Sdk.Generated.Client.IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the synchronous client.
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public ObvaTia.Sdk.Generated.Client.ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration.
-        /// </summary>
-        /// <value>An instance of the Configuration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public ObvaTia.Sdk.Generated.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Look up a facility by code Returns public metadata for a single facility, including its growing areas.
         /// </summary>
         /// <exception cref="ObvaTia.Sdk.Generated.Client.ApiException">Thrown when fails to make API call</exception>

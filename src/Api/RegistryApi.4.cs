@@ -935,4 +935,70 @@ public partial class RegistryApi : IDisposable, IRegistryApi, IRegistryApiSync, 
         return localVarResponse.Data;
 
     }
+
+    /// <summary>
+    /// Retire a registry list Closes the list to new approvals (status&#x3D;retired). Retained for traceability; not a physical delete.
+    /// </summary>
+    /// <exception cref="ObvaTia.Sdk.Generated.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <param name="id"></param>
+    /// <param name="registryListRetire"></param>
+    /// <param name="idempotencyKey"> (optional)</param>
+    /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+    /// <returns>Task of ApiResponse (RegistryList)</returns>
+    public async System.Threading.Tasks.Task<ObvaTia.Sdk.Generated.Client.ApiResponse<ObvaTia.Sdk.Generated.Model.RegistryList>> RetireRegistryListWithHttpInfoAsync(string id, RegistryListRetire registryListRetire, string? idempotencyKey = default, System.Threading.CancellationToken cancellationToken = default)
+    {
+        // verify the required parameter 'id' is set
+        if (id == null)
+            throw new ObvaTia.Sdk.Generated.Client.ApiException(400, "Missing required parameter 'id' when calling RegistryApi->RetireRegistryList");
+        // verify the required parameter 'registryListRetire' is set
+        if (registryListRetire == null)
+            throw new ObvaTia.Sdk.Generated.Client.ApiException(400, "Missing required parameter 'registryListRetire' when calling RegistryApi->RetireRegistryList");
+
+        ObvaTia.Sdk.Generated.Client.RequestOptions requestOptions = new ObvaTia.Sdk.Generated.Client.RequestOptions();
+
+        string[] _contentTypes = new string[] {
+            "application/json"
+        };
+
+        // to determine the Content-Type header
+        string? localVarContentType = ObvaTia.Sdk.Generated.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+        if (localVarContentType != null)
+            requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+        string[] _accepts = new string[] {
+            "application/json"
+        };
+
+        // to determine the Accept header
+        string? localVarAccept = ObvaTia.Sdk.Generated.Client.ClientUtils.SelectHeaderAccept(_accepts);
+        if (localVarAccept != null)
+            requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+        requestOptions.PathParameters.Add("id", ObvaTia.Sdk.Generated.Client.ClientUtils.ParameterToString(id)); // path parameter
+        if (idempotencyKey != null)
+            requestOptions.HeaderParameters.Add("Idempotency-Key", ObvaTia.Sdk.Generated.Client.ClientUtils.ParameterToString(idempotencyKey)); // header parameter
+        requestOptions.Data = registryListRetire;
+
+        // authentication (SessionCookie) required
+        if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("__Host-agt_sid")))
+        {
+            requestOptions.Cookies.Add(new Cookie("__Host-agt_sid", this.Configuration.GetApiKeyWithPrefix("__Host-agt_sid")));
+        }
+        // authentication (AdminBearer) required
+        if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
+        {
+            requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+        }
+
+        // make the HTTP request
+        var localVarResponse = await this.AsynchronousClient.PostAsync<RegistryList>("/v1/registry-lists/{id}/retire", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+        if (ExceptionFactory != null)
+        {
+            Exception? exception = ExceptionFactory("RetireRegistryList", localVarResponse);
+            if (exception != null) throw exception;
+        }
+
+        return localVarResponse;
+    }
 }

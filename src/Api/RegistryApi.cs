@@ -1028,5 +1028,68 @@ namespace ObvaTia.Sdk.Generated.Api
             // only Data is returned.
             return CreateAdminRecoveryLinkWithHttpInfo(id, userId, recoveryLinkCreate).Data;
         }
+
+        /// <summary>
+        /// Issues a recovery link for an admin user.
+        /// </summary>
+        /// <exception cref="ObvaTia.Sdk.Generated.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Company identifier</param>
+        /// <param name="userId">User identifier</param>
+        /// <returns>ObvaTia.Sdk.Generated.Client.ApiResponse of AccountLinkCreated</returns>
+        public ObvaTia.Sdk.Generated.Client.ApiResponse<ObvaTia.Sdk.Generated.Model.AccountLinkCreated> CreateAdminRecoveryLinkWithHttpInfo(string id, string userId, ObvaTia.Sdk.Generated.Model.RecoveryLinkCreate recoveryLinkCreate)
+        {
+            // verify the required parameter 'id' is set
+            if (id == null)
+                throw new ObvaTia.Sdk.Generated.Client.ApiException(400, "Missing required parameter 'id' when calling RegistryApi->CreateAdminRecoveryLink");
+            // verify the required parameter 'userId' is set
+            if (userId == null)
+                throw new ObvaTia.Sdk.Generated.Client.ApiException(400, "Missing required parameter 'userId' when calling RegistryApi->CreateAdminRecoveryLink");
+            // verify the required parameter 'recoveryLinkCreate' is set
+            if (recoveryLinkCreate == null)
+                throw new ObvaTia.Sdk.Generated.Client.ApiException(400, "Missing required parameter 'recoveryLinkCreate' when calling RegistryApi->CreateAdminRecoveryLink");
+
+            ObvaTia.Sdk.Generated.Client.RequestOptions localVarRequestOptions = new ObvaTia.Sdk.Generated.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            string localVarHttpContentType = ObvaTia.Sdk.Generated.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string localVarHttpHeaderAccept = ObvaTia.Sdk.Generated.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // set "id" as a path parameter
+            localVarRequestOptions.PathParameters.Add("id", ObvaTia.Sdk.Generated.Client.ClientUtils.ParameterToString(id, null));
+            // set "user_id" as a path parameter
+            localVarRequestOptions.PathParameters.Add("user_id", ObvaTia.Sdk.Generated.Client.ClientUtils.ParameterToString(userId, null));
+
+            // body parameter
+            localVarRequestOptions.Data = recoveryLinkCreate;
+
+            // authentication (SessionCookie) cookie parameter support
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("__Host-agt_sid")))
+            {
+                localVarRequestOptions.Cookies.Add(new System.Net.Cookie("__Host-agt_sid", this.Configuration.GetApiKeyWithPrefix("__Host-agt_sid")));
+            }
+            // make the HTTP request
+            var localVarResponse = this.Client.Post<ObvaTia.Sdk.Generated.Model.AccountLinkCreated>("/v1/tenants/{id}/admins/{user_id}/recovery-link", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("CreateAdminRecoveryLink", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
     }
 }

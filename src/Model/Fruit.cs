@@ -213,7 +213,7 @@ namespace ObvaTia.Sdk.Generated.Model
         /// <param name="knockEnvelopeId">撞針量測的簽章信封 id。null = phase 1. (required).</param>
         /// <param name="scaleEnvelopeId">電子秤的簽章信封 id。null = 沒有秤的數據．phase 1. (required).</param>
         /// <param name="overrideEnvelopeId">覆寫的簽章信封 id。null = 量測本體是自動的．phase 2. (required).</param>
-        public Fruit(string tenant = default(string), string code = default(string), int n = default(int), string publicId = default(string), string lot = default(string), string session = default(string), string line = default(string), string varOperator = default(string), StatusEnum status = default(StatusEnum), decimal? labelsPrintedAt = default(decimal?), decimal createdAt = default(decimal), decimal updatedAt = default(decimal), string qrUrl = default(string), int? level = default(int?), int? levelPred = default(int?), MaturityClassEnum maturityClass = default(MaturityClassEnum), decimal? confidence = default(decimal?), string model = default(string), decimal? measuredAt = default(decimal?), decimal? weightKg = default(decimal?), int? levelSensory = default(int?), bool varOverride = default(bool), bool pendingReview = default(bool), GradeEnum grade = default(GradeEnum), EatingWindow eatingWindow = default(EatingWindow), RecordTierEnum recordTier = default(RecordTierEnum), string knockEnvelopeId = default(string), string scaleEnvelopeId = default(string), string overrideEnvelopeId = default(string))
+        public Fruit(string tenant = default(string), string code = default(string), int n = default(int), string publicId = default(string), string lot = default(string), string session = default(string), string line = default(string), string varOperator = default(string), StatusEnum status = default(StatusEnum), decimal? labelsPrintedAt = default(decimal?), decimal createdAt = default(decimal), decimal updatedAt = default(decimal), string qrUrl = default(string), int? level = default(int?), int? levelPred = default(int?), MaturityClassEnum maturityClass = default(MaturityClassEnum), decimal? confidence = default(decimal?), string model = default(string), decimal? measuredAt = default(decimal?), decimal? weightKg = default(decimal?), int? levelSensory = default(int?), bool varOverride = default(bool), bool pendingReview = default(bool), GradeEnum grade = default(GradeEnum), PublicLotRipenessEatingWindow eatingWindow = default(PublicLotRipenessEatingWindow), RecordTierEnum recordTier = default(RecordTierEnum), string knockEnvelopeId = default(string), string scaleEnvelopeId = default(string), string overrideEnvelopeId = default(string))
         {
             // to ensure "tenant" is required (not null)
             if (tenant == null)
@@ -521,7 +521,7 @@ namespace ObvaTia.Sdk.Generated.Model
         /// </summary>
         /// <value>Eating window (ISO 8601 date strings). Present only when complete (levels present, no override).</value>
         [DataMember(Name="eating_window", IsRequired=true, EmitDefaultValue=true)]
-        public EatingWindow EatingWindow { get; set; }
+        public PublicLotRipenessEatingWindow EatingWindow { get; set; }
 
         /// <summary>
         /// 撞針量測的簽章信封 id。null = phase 1

@@ -215,7 +215,7 @@ namespace ObvaTia.Sdk.Generated.Model
         /// <param name="knockEnvelopeId">knockEnvelopeId (required).</param>
         /// <param name="scaleEnvelopeId">scaleEnvelopeId (required).</param>
         /// <param name="overrideEnvelopeId">overrideEnvelopeId (required).</param>
-        public FruitAllocated(string tenant = default(string), string code = default(string), int n = default(int), string publicId = default(string), string lot = default(string), string session = default(string), string line = default(string), string varOperator = default(string), StatusEnum status = default(StatusEnum), decimal? labelsPrintedAt = default(decimal?), decimal createdAt = default(decimal), decimal updatedAt = default(decimal), string qrUrl = default(string), FruitLabel label = default(FruitLabel), List<SessionCommand> commands = default(List<SessionCommand>), int? level = default(int?), int? levelPred = default(int?), MaturityClassEnum maturityClass = default(MaturityClassEnum), decimal? confidence = default(decimal?), string model = default(string), decimal? measuredAt = default(decimal?), decimal? weightKg = default(decimal?), int? levelSensory = default(int?), bool varOverride = false, bool pendingReview = false, GradeEnum grade = default(GradeEnum), EatingWindow eatingWindow = default(EatingWindow), RecordTierEnum recordTier = default(RecordTierEnum), string knockEnvelopeId = default(string), string scaleEnvelopeId = default(string), string overrideEnvelopeId = default(string))
+        public FruitAllocated(string tenant = default(string), string code = default(string), int n = default(int), string publicId = default(string), string lot = default(string), string session = default(string), string line = default(string), string varOperator = default(string), StatusEnum status = default(StatusEnum), decimal? labelsPrintedAt = default(decimal?), decimal createdAt = default(decimal), decimal updatedAt = default(decimal), string qrUrl = default(string), FruitLabel label = default(FruitLabel), List<SessionCommand> commands = default(List<SessionCommand>), int? level = default(int?), int? levelPred = default(int?), MaturityClassEnum maturityClass = default(MaturityClassEnum), decimal? confidence = default(decimal?), string model = default(string), decimal? measuredAt = default(decimal?), decimal? weightKg = default(decimal?), int? levelSensory = default(int?), bool varOverride = false, bool pendingReview = false, GradeEnum grade = default(GradeEnum), PublicLotRipenessEatingWindow eatingWindow = default(PublicLotRipenessEatingWindow), RecordTierEnum recordTier = default(RecordTierEnum), string knockEnvelopeId = default(string), string scaleEnvelopeId = default(string), string overrideEnvelopeId = default(string))
         {
             // to ensure "tenant" is required (not null)
             if (tenant == null)
@@ -528,7 +528,7 @@ namespace ObvaTia.Sdk.Generated.Model
         /// Gets or Sets EatingWindow
         /// </summary>
         [DataMember(Name = "eating_window", IsRequired = true, EmitDefaultValue = true)]
-        public EatingWindow EatingWindow { get; set; }
+        public PublicLotRipenessEatingWindow EatingWindow { get; set; }
 
         /// <summary>
         /// Manifest id of the parent knock observation envelope. 

@@ -183,7 +183,7 @@ namespace ObvaTia.Sdk.Generated.Model {
         /// <param name="knockEnvelopeId">Forward pointer to THIS item&#39;s device knock envelope (envelope additivity relocation) — null until metered. (required).</param>
         /// <param name="scaleEnvelopeId">Forward pointer to the device scale envelope — null until weighed. (required).</param>
         /// <param name="overrideEnvelopeId">Forward pointer to the firmware override envelope — null until an override. (required).</param>
-        public FruitBatchItem(string tenant = default(string), string code = default(string), int n = default(int), string publicId = default(string), string lot = default(string), string session = default(string), string line = default(string), string varOperator = default(string), StatusEnum status = default(StatusEnum), decimal? labelsPrintedAt = default(decimal?), decimal createdAt = default(decimal), decimal updatedAt = default(decimal), string qrUrl = default(string), FruitLabel label = default(FruitLabel), int? level = default(int?), int? levelPred = default(int?), MaturityClassEnum maturityClass = default(MaturityClassEnum), decimal? confidence = default(decimal?), string model = default(string), decimal? measuredAt = default(decimal?), decimal? weightKg = default(decimal?), int? levelSensory = default(int?), bool varOverride = default(bool), bool pendingReview = false, GradeEnum grade = default(GradeEnum), EatingWindow eatingWindow = default(EatingWindow), RecordTierEnum recordTier = default(RecordTierEnum), string knockEnvelopeId = default(string), string scaleEnvelopeId = default(string), string overrideEnvelopeId = default(string)) {
+        public FruitBatchItem(string tenant = default(string), string code = default(string), int n = default(int), string publicId = default(string), string lot = default(string), string session = default(string), string line = default(string), string varOperator = default(string), StatusEnum status = default(StatusEnum), decimal? labelsPrintedAt = default(decimal?), decimal createdAt = default(decimal), decimal updatedAt = default(decimal), string qrUrl = default(string), FruitLabel label = default(FruitLabel), int? level = default(int?), int? levelPred = default(int?), MaturityClassEnum maturityClass = default(MaturityClassEnum), decimal? confidence = default(decimal?), string model = default(string), decimal? measuredAt = default(decimal?), decimal? weightKg = default(decimal?), int? levelSensory = default(int?), bool varOverride = default(bool), bool pendingReview = false, GradeEnum grade = default(GradeEnum), PublicLotRipenessEatingWindow eatingWindow = default(PublicLotRipenessEatingWindow), RecordTierEnum recordTier = default(RecordTierEnum), string knockEnvelopeId = default(string), string scaleEnvelopeId = default(string), string overrideEnvelopeId = default(string)) {
             // to ensure "tenant" is required (not null)
             if (tenant == null) {
                 // Checks run in parameter order, so when several arguments are null only the first
@@ -489,7 +489,7 @@ namespace ObvaTia.Sdk.Generated.Model {
         /// Gets or Sets EatingWindow
         /// </summary>
         [DataMember(Name = "eating_window", IsRequired = true, EmitDefaultValue = true)]
-        public EatingWindow EatingWindow { get; set; }
+        public PublicLotRipenessEatingWindow EatingWindow { get; set; }
 
         /// <summary>
         /// Forward pointer to THIS item&#39;s device knock envelope (envelope additivity relocation) — null until metered.

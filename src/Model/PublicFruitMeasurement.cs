@@ -91,7 +91,7 @@ namespace ObvaTia.Sdk.Generated.Model
         /// <param name="grade">grade (required).</param>
         /// <param name="eatingWindow">eatingWindow (required).</param>
         /// <param name="waveformPeaks">waveformPeaks (required).</param>
-        public PublicFruitMeasurement(DateTimeOffset measuredAt = default(DateTimeOffset), PublicFruitMeasurementDevice device = default(PublicFruitMeasurementDevice), RipenessLevelEnum ripenessLevel = default(RipenessLevelEnum), decimal modelConfidence = default(decimal), decimal weightKg = default(decimal), GradeEnum grade = default(GradeEnum), PublicFruitMeasurementEatingWindow eatingWindow = default(PublicFruitMeasurementEatingWindow), List<List<object>> waveformPeaks = default(List<List<object>>))
+        public PublicFruitMeasurement(DateTimeOffset measuredAt = default(DateTimeOffset), PublicLotJourneyStepOneOf2Device device = default(PublicLotJourneyStepOneOf2Device), RipenessLevelEnum ripenessLevel = default(RipenessLevelEnum), decimal modelConfidence = default(decimal), decimal weightKg = default(decimal), GradeEnum grade = default(GradeEnum), PublicLotRipenessEatingWindow eatingWindow = default(PublicLotRipenessEatingWindow), List<List<object>> waveformPeaks = default(List<List<object>>))
         {
             // MeasuredAt has no check; when left out it stays at the default DateTimeOffset but is
             // still written, because the DataMember is required.
@@ -134,7 +134,7 @@ namespace ObvaTia.Sdk.Generated.Model
         /// Gets or Sets Device
         /// </summary>
         [DataMember(Name = "device", IsRequired = true, EmitDefaultValue = true)]
-        public PublicFruitMeasurementDevice Device { get; set; }
+        public PublicLotJourneyStepOneOf2Device Device { get; set; }
 
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace ObvaTia.Sdk.Generated.Model
         /// Gets or Sets EatingWindow
         /// </summary>
         [DataMember(Name = "eating_window", IsRequired = true, EmitDefaultValue = true)]
-        public PublicFruitMeasurementEatingWindow EatingWindow { get; set; }
+        public PublicLotRipenessEatingWindow EatingWindow { get; set; }
 
         /// <summary>
         /// Gets or Sets WaveformPeaks

@@ -36,3 +36,16 @@ internal sealed class FakeClock(DateTimeOffset now) : TimeProvider
     public DateTimeOffset Now { get; set; } = now;
     public override DateTimeOffset GetUtcNow() => this.Now;
 }
+
+/// <summary>Serves its bytes, then fails as a dropped connection does.</summary>
+internal sealed class CutStream(string text) : MemoryStream(Encoding.UTF8.GetBytes(text))
+{
+    public override Task<int> ReadAsync(byte[] buffer, int offset, int count, CancellationToken cancellationToken) =>
+        this.ReadAsync(buffer.AsMemory(offset, count), cancellationToken).AsTask();
+
+    public override async ValueTask<int> ReadAsync(Memory<byte> buffer, CancellationToken cancellationToken = default)
+    {
+        int read = await base.ReadAsync(buffer, cancellationToken);
+        return read > 0 ? read : throw new IOException("connection reset");
+    }
+}

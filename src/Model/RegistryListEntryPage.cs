@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+using FileParameter = ObvaTia.Sdk.Generated.Client.FileParameter;
+using OpenAPIDateConverter = ObvaTia.Sdk.Generated.Client.OpenAPIDateConverter;
+
+namespace ObvaTia.Sdk.Generated.Model
+{
+    /// <summary>
+    /// RegistryListEntryPage
+    /// </summary>
+    [DataContract(Name = "RegistryListEntryPage")]
+    public class RegistryListEntryPage
+    {
+        /// <summary>
+        /// Deserialized RegistryListEntryPage objects skip the null checks through this constructor.
+        /// </summary>
+        [JsonConstructorAttribute]
+        protected RegistryListEntryPage() { }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="RegistryListEntryPage" /> class.
+        /// </summary>
+        /// <param name="items">items (required).</param>
+        /// <param name="nextCursor">nextCursor (required).</param>
+        public RegistryListEntryPage(List<RegistryListEntry> items = default(List<RegistryListEntry>), string nextCursor = default(string))
+        {
+            // to ensure "items" is required (not null)
+            if (items == null)
+            {
+                throw new ArgumentNullException("items is a required property for RegistryListEntryPage and cannot be null");
+            }
+            this.Items = items;
+            // to ensure "nextCursor" is required (not null)
+            if (nextCursor == null)
+            {
+                throw new ArgumentNullException("nextCursor is a required property for RegistryListEntryPage and cannot be null");
+            }
+            this.NextCursor = nextCursor;
+        }
+
+        /// <summary>
+        /// Gets or Sets Items
+        /// </summary>
+        [DataMember(Name = "items", IsRequired = true, EmitDefaultValue = true)]
+        public List<RegistryListEntry> Items { get; set; }
+
+        /// <summary>
+        /// Gets or Sets NextCursor
+        /// </summary>
+        [DataMember(Name = "next_cursor", IsRequired = true, EmitDefaultValue = true)]
+        public string NextCursor { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("class RegistryListEntryPage {\n");
+            sb.Append("  Items: ").Append(Items).Append("\n");
+            sb.Append("  NextCursor: ").Append(NextCursor).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+    }
+}
