@@ -205,11 +205,18 @@ public class ApiGroupsTests
         var configured = new FakeHandler((_, _) => ClientTests.Text("m"));
         var configuration = new Configuration { BasePath = "https://api.example.test/", AccessToken = "tok", UserAgent = "app/1" };
         configuration.DefaultHeaders["X-Tenant"] = "acme";
+        configuration.ApiKey["__Host-agt_sid"] = "sid";
         using var ops = new OpsApi(new HttpClient(configured), configuration);
         Assert.Equal("m", ops.GetMetrics());
         var request = configured.Sent[0].Request;
         Assert.Equal("https://api.example.test/v1/metrics", request.RequestUri!.ToString());
         Assert.Equal(("Bearer tok", "app/1", "acme"), (request.Headers.Authorization!.ToString(),
             ClientTests.Header(request, "User-Agent"), ClientTests.Header(request, "X-Tenant")));
+        Assert.Equal("__Host-agt_sid=sid", ClientTests.Header(request, "Cookie"));
+
+        // A configuration's own timeout bounds the call; ObvaTiaClient sets none and leaves it to Transport.
+        using var slow = new OpsApi(new HttpClient(new ClientTests.DelayHandler()),
+            new Configuration { BasePath = "https://api.example.test", Timeout = TimeSpan.FromMilliseconds(50) });
+        await Assert.ThrowsAnyAsync<OperationCanceledException>(() => slow.GetMetricsAsync());
     }
 }

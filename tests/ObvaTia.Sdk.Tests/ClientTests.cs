@@ -161,7 +161,7 @@ public class ClientTests
         Assert.Contains("100 ms", e.Message);
     }
 
-    private sealed class DelayHandler : HttpMessageHandler
+    internal sealed class DelayHandler : HttpMessageHandler
     {
         protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
         {
