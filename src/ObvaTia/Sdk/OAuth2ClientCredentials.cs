@@ -29,7 +29,7 @@ public sealed class OAuth2ClientCredentials : ITokenProvider, IDisposable
         // Only a handler built here is disposed with this provider.
         this._http = options.Handler is { } handler
             ? new HttpMessageInvoker(handler, disposeHandler: false)
-            : new HttpMessageInvoker(new SocketsHttpHandler { AllowAutoRedirect = false, UseCookies = false }, disposeHandler: true);
+            : new HttpMessageInvoker(Handlers.Default(options.Timeout), disposeHandler: true);
     }
 
     public async ValueTask<string> GetTokenAsync(CancellationToken cancellationToken)
