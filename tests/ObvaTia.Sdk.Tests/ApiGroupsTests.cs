@@ -76,14 +76,20 @@ public class ApiGroupsTests
     [Fact]
     public async Task Public()
     {
-        var handler = Answers("{\"kind\":\"lot\",\"public_id\":\"L-1\",\"locale_hint\":\"en\"}", "{\"public_id\":\"L-1\",\"code\":\"LOT-1\"}",
+        var handler = Answers("{\"kind\":\"lot\",\"public_id\":\"L-1\",\"locale_hint\":\"en\"}", "{\"public_id\":\"L-1\",\"code\":\"LOT-1\",\"trust\":{\"tier\":\"cross_checked\",\"tested_analytes\":[\"cadmium\"]},"
+            + "\"lab\":{\"results\":[{\"analyte\":\"cadmium\",\"outcome\":\"quantitative\",\"value\":0.012,\"unit\":\"mg/kg\",\"limit\":{\"kind\":\"max\",\"value\":0.05},\"pass\":true}]}}",
             "{\"items\":[],\"next_cursor\":null}", "{\"public_id\":\"F-1\"}", "vc-lot", "vc-fruit", "RIFF", "{\"genesis\":\"g\",\"items\":[]}",
             "{\"root\":\"r\"}", "{\"public_id\":\"L-1\"}", "<html>", "{\"type\":\"EPCISDocument\"}", "{\"nonce\":\"n\"}",
             "{\"id\":\"R-1\"}", "{\"id\":\"did:web:acme\"}");
         using var client = ClientTests.Client(handler);
         var resolved = client.Public.ResolvePublicCode("Q 1");
         Assert.Equal((PublicResolution.KindEnum.Lot, "L-1"), (resolved.Kind, resolved.PublicId));
-        Assert.Equal("LOT-1", client.Public.GetPublicLot(resolved.PublicId).Code);
+        var lot = client.Public.GetPublicLot(resolved.PublicId);
+        Assert.Equal(("LOT-1", "cadmium"), (lot.Code, lot.Trust.TestedAnalytes.Single().ToString()));
+        var result = lot.Lab.Results.Single();
+        Assert.Equal("cadmium", result.GetPublicLabResultOneOf().Analyte.ToString());
+        Assert.Contains("\"analyte\":\"cadmium\"", result.ToJson());
+        Assert.Contains("\"cadmium\"", lot.Trust.ToJson());
         Assert.Empty(client.Public.ListPublicLotFruits("L-1", cursor: "c2").Items);
         Assert.Equal("F-1", client.Public.GetPublicFruit("F-1", lang: "vi").PublicId);
         Assert.Equal("vc-lot", client.Public.GetPublicLotCredential("L-1"));
