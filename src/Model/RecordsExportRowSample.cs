@@ -147,6 +147,7 @@ namespace ObvaTia.Sdk.Generated.Model
             // deserialize int
             try
             {
+                if (jsonString.TrimStart().StartsWith("\"", StringComparison.Ordinal)) throw new InvalidDataException("Not a JSON integer.");
                 // Neither int nor string has an AdditionalProperties property, so the plain
                 // serializer settings are used for both.
                 if (typeof(int).GetProperty("AdditionalProperties") == null)
@@ -167,6 +168,7 @@ namespace ObvaTia.Sdk.Generated.Model
             // deserialize string
             try
             {
+                if (!jsonString.TrimStart().StartsWith("\"", StringComparison.Ordinal)) throw new InvalidDataException("Not a JSON string.");
                 if (typeof(string).GetProperty("AdditionalProperties") == null)
                 {
                     newRecordsExportRowSample = new RecordsExportRowSample(JsonConvert.DeserializeObject<string>(jsonString, AbstractOpenAPISchema.SerializerSettings));

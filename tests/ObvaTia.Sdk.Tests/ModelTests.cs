@@ -47,5 +47,7 @@ public class ModelTests
         Assert.Equal("S-1", row.Sample.GetString());
         Assert.Throws<InvalidCastException>(() => row.Sample.GetInt());
         Assert.Equal("12.5", row.Quantity.ToJson());
+        Assert.Equal(7, RecordsExportRowSample.FromJson("7").GetInt());
+        Assert.Equal("7", RecordsExportRowSample.FromJson("\"7\"").GetString());
     }
 }
