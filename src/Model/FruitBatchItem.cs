@@ -236,7 +236,7 @@ namespace ObvaTia.Sdk.Generated.Model {
             // Operator, which is read and written under the JSON key operator.
             this.Operator = varOperator;
             // Status, MaturityClass, Grade and RecordTier number their members from 1, so
-            // default(StatusEnum) is 0 and matches no named member. An omitted enum argument
+            // default(StatusEnum) is 0 and matches no named member. An omitted required enum argument
             // therefore stores a value that has none of the listed string forms.
             this.Status = status;
             // to ensure "labelsPrintedAt" is required (not null)
@@ -272,9 +272,9 @@ namespace ObvaTia.Sdk.Generated.Model {
                 throw new ArgumentNullException("levelPred is a required property for FruitBatchItem and cannot be null");
             }
             this.LevelPred = levelPred;
-            // MaturityClass has no null check. Like the other enum arguments, it stores 0 when
-            // omitted.
-            this.MaturityClass = maturityClass;
+            // MaturityClass has no null check. An omitted argument is 0, which names no member,
+            // so it is left unset.
+            this.MaturityClass = maturityClass == default(MaturityClassEnum) ? null : maturityClass;
             // to ensure "confidence" is required (not null)
             if (confidence == null) {
                 throw new ArgumentNullException("confidence is a required property for FruitBatchItem and cannot be null");

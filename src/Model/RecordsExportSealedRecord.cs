@@ -69,8 +69,8 @@ namespace ObvaTia.Sdk.Generated.Model
             }
             this.Digest = digest;
             // A basis that is omitted takes the enum default of 0, which names neither member, so
-            // it is not a valid transition or migration value.
-            this.Basis = basis;
+            // it is left unset.
+            this.Basis = basis == default(BasisEnum) ? null : basis;
         }
 
         /// <summary>
