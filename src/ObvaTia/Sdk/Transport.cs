@@ -150,7 +150,7 @@ internal sealed class Transport : HttpMessageHandler
                 // The error body is read here, bounded.
                 byte[] respBody = await Errors.ReadBoundedAsync(
                     await response.Content.ReadAsStreamAsync(timer.Token).ConfigureAwait(false),
-                    65536, timer.Token).ConfigureAwait(false);
+                    Errors.MaxErrorBodyBytes, timer.Token).ConfigureAwait(false);
                 ApiError err = Errors.FromResponse(status, respHeaders, respBody, method, path, requestId);
 
                 // The one recovery: re-mint once after a 401, the original attempt not consumed.
