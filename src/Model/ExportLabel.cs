@@ -188,14 +188,6 @@ namespace ObvaTia.Sdk.Generated.Model
             this.Problems = problems;
             // Ready is stored as given; nothing here checks it against whether problems is empty.
             this.Ready = ready;
-            // to ensure "nextCursor" is required (not null)
-            if (nextCursor == null)
-            {
-                // NextCursor is documented as "or null" yet is rejected when null here, so this
-                // constructor cannot build a last-page label; the JSON path uses the protected
-                // constructor and skips this check.
-                throw new ArgumentNullException("nextCursor is a required property for ExportLabel and cannot be null");
-            }
             // Stored as given with no format check; an empty cursor is accepted.
             this.NextCursor = nextCursor;
             this.AdditionalProperties = new Dictionary<string, object>();

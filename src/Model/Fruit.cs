@@ -272,10 +272,9 @@ namespace ObvaTia.Sdk.Generated.Model
             // to ensure "labelsPrintedAt" is required (not null)
             if (labelsPrintedAt == null)
             {
-                // From here on, several arguments have nullable types (labelsPrintedAt, level,
-                // levelPred, confidence, measuredAt, weightKg, levelSensory). This constructor
-                // still rejects null for each of them, so a Fruit built in code always has them
-                // set.
+                // Of the arguments with nullable types, this constructor rejects null for
+                // labelsPrintedAt, confidence and measuredAt. The levels, weight, eating window and
+                // envelope ids may be null, as the service sends them for an incomplete record.
                 throw new ArgumentNullException("labelsPrintedAt is a required property for Fruit and cannot be null");
             }
             this.LabelsPrintedAt = labelsPrintedAt;
@@ -291,17 +290,7 @@ namespace ObvaTia.Sdk.Generated.Model
             // QrUrl is the cached link as sent. It is stored unchanged, and nothing in this class
             // rewrites it.
             this.QrUrl = qrUrl;
-            // to ensure "level" is required (not null)
-            if (level == null)
-            {
-                throw new ArgumentNullException("level is a required property for Fruit and cannot be null");
-            }
             this.Level = level;
-            // to ensure "levelPred" is required (not null)
-            if (levelPred == null)
-            {
-                throw new ArgumentNullException("levelPred is a required property for Fruit and cannot be null");
-            }
             this.LevelPred = levelPred;
             this.MaturityClass = maturityClass;
             // to ensure "confidence" is required (not null)
@@ -322,17 +311,7 @@ namespace ObvaTia.Sdk.Generated.Model
                 throw new ArgumentNullException("measuredAt is a required property for Fruit and cannot be null");
             }
             this.MeasuredAt = measuredAt;
-            // to ensure "weightKg" is required (not null)
-            if (weightKg == null)
-            {
-                throw new ArgumentNullException("weightKg is a required property for Fruit and cannot be null");
-            }
             this.WeightKg = weightKg;
-            // to ensure "levelSensory" is required (not null)
-            if (levelSensory == null)
-            {
-                throw new ArgumentNullException("levelSensory is a required property for Fruit and cannot be null");
-            }
             this.LevelSensory = levelSensory;
             // The parameter is named varOverride because override is a C# keyword. Override and
             // PendingReview are bools, so an omitted argument gives false, and JSON always writes
@@ -340,32 +319,12 @@ namespace ObvaTia.Sdk.Generated.Model
             this.Override = varOverride;
             this.PendingReview = pendingReview;
             this.Grade = grade;
-            // to ensure "eatingWindow" is required (not null)
-            if (eatingWindow == null)
-            {
-                throw new ArgumentNullException("eatingWindow is a required property for Fruit and cannot be null");
-            }
             // The EatingWindow instance passed in is stored by reference, so later changes to it
             // through another reference show up here.
             this.EatingWindow = eatingWindow;
             this.RecordTier = recordTier;
-            // to ensure "knockEnvelopeId" is required (not null)
-            if (knockEnvelopeId == null)
-            {
-                throw new ArgumentNullException("knockEnvelopeId is a required property for Fruit and cannot be null");
-            }
             this.KnockEnvelopeId = knockEnvelopeId;
-            // to ensure "scaleEnvelopeId" is required (not null)
-            if (scaleEnvelopeId == null)
-            {
-                throw new ArgumentNullException("scaleEnvelopeId is a required property for Fruit and cannot be null");
-            }
             this.ScaleEnvelopeId = scaleEnvelopeId;
-            // to ensure "overrideEnvelopeId" is required (not null)
-            if (overrideEnvelopeId == null)
-            {
-                throw new ArgumentNullException("overrideEnvelopeId is a required property for Fruit and cannot be null");
-            }
             // The three envelope ids are stored as given, with no format check.
             this.OverrideEnvelopeId = overrideEnvelopeId;
         }

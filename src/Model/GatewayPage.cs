@@ -33,13 +33,6 @@ namespace ObvaTia.Sdk.Generated.Model {
             // The caller's list is stored by reference, so later changes to it show up in this
             // page.
             this.Items = items;
-            // to ensure "nextCursor" is required (not null)
-            if (nextCursor == null) {
-                throw new ArgumentNullException("nextCursor is a required property for GatewayPage and cannot be null");
-            }
-            // This check applies only to this constructor. Deserialized pages are built through
-            // the protected parameterless constructor, so next_cursor keeps whatever the JSON
-            // held, including null.
             this.NextCursor = nextCursor;
         }
         

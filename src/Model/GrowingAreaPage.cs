@@ -37,12 +37,6 @@ namespace ObvaTia.Sdk.Generated.Model
                 throw new ArgumentNullException("items is a required property for GrowingAreaPage and cannot be null");
             }
             this.Items = items;
-            // to ensure "nextCursor" is required (not null)
-            if (nextCursor == null) {
-                // The cursor must be non-null here. This class does not settle what value marks
-                // the last page.
-                throw new ArgumentNullException("nextCursor is a required property for GrowingAreaPage and cannot be null");
-            }
             this.NextCursor = nextCursor;
         }
         

@@ -23,7 +23,7 @@ namespace ObvaTia.Sdk.Generated.Model {
         [JsonConstructorAttribute]
         protected InvitationList() { }
         /// <summary>
-        /// Both arguments must be non-null. An empty items list is allowed.
+        /// Items must be non-null; an empty items list is allowed. A null cursor marks the last page.
         /// </summary>
         public InvitationList(List<Invitation> items = default(List<Invitation>), string nextCursor = default(string)) {
             // to ensure "items" is required (not null)
@@ -33,12 +33,6 @@ namespace ObvaTia.Sdk.Generated.Model {
             // The list is stored by reference, so changes made by the caller afterwards show up
             // here.
             this.Items = items;
-            // to ensure "nextCursor" is required (not null)
-            if (nextCursor == null) {
-                throw new ArgumentNullException("nextCursor is a required property for InvitationList and cannot be null");
-            }
-            // NextCursor must be non-null, so the last page cannot be marked by passing null to
-            // this constructor.
             this.NextCursor = nextCursor;
         }
 

@@ -39,12 +39,6 @@ namespace ObvaTia.Sdk.Generated.Model
             }
             // The list is stored as passed, so later changes made by the caller show up in Items.
             this.Items = items;
-            // to ensure "nextCursor" is required (not null)
-            if (nextCursor == null)
-            {
-                throw new ArgumentNullException("nextCursor is a required property for LabAssignmentPage and cannot be null");
-            }
-            // An empty string passes this check; only null is rejected.
             this.NextCursor = nextCursor;
         }
 

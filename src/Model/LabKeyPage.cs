@@ -37,13 +37,6 @@ namespace ObvaTia.Sdk.Generated.Model
             }
             // The caller's list is kept by reference, not copied.
             this.Items = items;
-            // to ensure "nextCursor" is required (not null)
-            if (nextCursor == null)
-            {
-                // NextCursor may not be null here, so callers must pass some string even on a last
-                // page.
-                throw new ArgumentNullException("nextCursor is a required property for LabKeyPage and cannot be null");
-            }
             this.NextCursor = nextCursor;
         }
 

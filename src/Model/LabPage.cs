@@ -36,12 +36,6 @@ namespace ObvaTia.Sdk.Generated.Model
             }
             // The list is kept by reference, so the caller still shares it.
             this.Items = items;
-            // to ensure "nextCursor" is required (not null)
-            if (nextCursor == null)
-            {
-                // Only null is rejected; an empty cursor string is accepted.
-                throw new ArgumentNullException("nextCursor is a required property for LabPage and cannot be null");
-            }
             this.NextCursor = nextCursor;
         }
 

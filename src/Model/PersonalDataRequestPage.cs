@@ -37,16 +37,7 @@ namespace ObvaTia.Sdk.Generated.Model
                 // through Items.
                 this.Items = items;
             }
-            // to ensure "nextCursor" is required (not null)
-            if (nextCursor == null)
-            {
-                // An empty cursor passes this check; only null is rejected here.
-                throw new ArgumentNullException("nextCursor is a required property for PersonalDataRequestPage and cannot be null");
-            }
-            else
-            {
-                this.NextCursor = nextCursor;
-            }
+            this.NextCursor = nextCursor;
         }
 
         /// <summary>

@@ -34,17 +34,7 @@ namespace ObvaTia.Sdk.Generated.Model
                 // The caller's list is kept by reference, not copied.
                 this.Items = items;
             }
-            // to ensure "nextCursor" is required (not null)
-            if (nextCursor == null)
-            {
-                throw new ArgumentNullException("nextCursor is a required property for PlatformSupportRequestPage and cannot be null");
-            }
-            else
-            {
-                // A null cursor throws, so a last page must carry some non-null cursor value such
-                // as an empty string.
-                this.NextCursor = nextCursor;
-            }
+            this.NextCursor = nextCursor;
         }
 
         /// <summary>

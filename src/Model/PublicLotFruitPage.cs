@@ -88,13 +88,6 @@ namespace ObvaTia.Sdk.Generated.Model
             }
             // An empty Items list is accepted; only null is rejected.
             this.Items = items;
-            // to ensure "nextCursor" is required (not null)
-            if (nextCursor == null)
-            {
-                // NextCursor must be non-null even on the last page, so an end-of-list marker has
-                // to be some non-null string.
-                throw new ArgumentNullException("nextCursor is a required property for PublicLotFruitPage and cannot be null");
-            }
             this.NextCursor = nextCursor;
             // The extension dictionary is always created, so AdditionalProperties is never null
             // after construction.

@@ -172,20 +172,7 @@ namespace ObvaTia.Sdk.Generated.Model
             // Null is rejected, but an empty string is allowed, because file-loaded lists leave
             // this empty.
             this.ImportedBy = importedBy;
-            // to ensure "supersededBy" is required (not null)
-            if (supersededBy == null)
-            {
-                // This constructor rejects a null successor, so a list that has not been
-                // superseded cannot be built with it even though the property is nullable.
-                throw new ArgumentNullException("supersededBy is a required property for RegistryList and cannot be null");
-            }
             this.SupersededBy = supersededBy;
-            // to ensure "supersededAt" is required (not null)
-            if (supersededAt == null)
-            {
-                // The same rule applies to the supersession time.
-                throw new ArgumentNullException("supersededAt is a required property for RegistryList and cannot be null");
-            }
             this.SupersededAt = supersededAt;
             // to ensure "retiredBy" is required (not null)
             if (retiredBy == null)

@@ -175,18 +175,7 @@ namespace ObvaTia.Sdk.Generated.Model
             }
             // An empty value is valid and marks a file-loaded list; only null is rejected.
             this.ImportedBy = importedBy;
-            // to ensure "supersededBy" is required (not null)
-            if (supersededBy == null)
-            {
-                // As in RegistryList, supersededBy and supersededAt must both be non-null here.
-                throw new ArgumentNullException("supersededBy is a required property for RegistryListDetail and cannot be null");
-            }
             this.SupersededBy = supersededBy;
-            // to ensure "supersededAt" is required (not null)
-            if (supersededAt == null)
-            {
-                throw new ArgumentNullException("supersededAt is a required property for RegistryListDetail and cannot be null");
-            }
             this.SupersededAt = supersededAt;
             // to ensure "retiredBy" is required (not null)
             if (retiredBy == null)

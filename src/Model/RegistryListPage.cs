@@ -35,11 +35,6 @@ namespace ObvaTia.Sdk.Generated.Model
                 throw new ArgumentNullException("items is a required property for RegistryListPage and cannot be null");
             }
             this.Items = items;
-            // to ensure "nextCursor" is required (not null)
-            if (nextCursor == null)
-            {
-                throw new ArgumentNullException("nextCursor is a required property for RegistryListPage and cannot be null");
-            }
             this.NextCursor = nextCursor;
         }
 

@@ -34,12 +34,6 @@ namespace ObvaTia.Sdk.Generated.Model
                 throw new ArgumentNullException("items is a required property for SatelliteCheckPage and cannot be null");
             }
             this.Items = items;
-            // to ensure "nextCursor" is required (not null)
-            if (nextCursor == null)
-            {
-                // The cursor must be non-null, but an empty string passes this check.
-                throw new ArgumentNullException("nextCursor is a required property for SatelliteCheckPage and cannot be null");
-            }
             this.NextCursor = nextCursor;
         }
 

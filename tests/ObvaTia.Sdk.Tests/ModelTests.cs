@@ -22,6 +22,16 @@ public class ModelTests
         // Read on its own, a required member must be there; ObvaTiaClient's settings let it be missing.
         Assert.Throws<JsonSerializationException>(() => JsonConvert.DeserializeObject<PublicResolution>("{\"kind\":\"lot\"}"));
         Assert.Null(JsonConvert.DeserializeObject<PublicResolution>("{\"kind\":\"lot\"}", Json.Settings())!.PublicId);
+
+        // What the service leaves null builds in code too: a last page, a current list, a phase 1 fruit with no scale.
+        Assert.Null(new FruitPage(new List<Fruit>(), null).NextCursor);
+        Assert.Null(new GatewayPage(new List<Gateway>(), null).NextCursor);
+        Assert.Null(new RegistryListDetail(market: "VN", crop: "durian", sourceUrl: "u", sourceSha256: "s", publishedOn: new DateOnly(2026, 1, 1),
+            fileName: "f", fileSha256: "h", importedBy: "", retiredBy: "", retireReason: "", current: true,
+            statusCounts: new RegistryListDetailStatusCounts()).SupersededAt);
+        var fruit = new Fruit("mx", "C-1", 1, "F-1", "L-1", "s", "line", "op", Fruit.StatusEnum.Recorded, 1m, 1m, 1m, "q",
+            level: 5, levelPred: 5, confidence: 0.9m, model: "m", measuredAt: 1m);
+        Assert.Contains("\"eating_window\": null", fruit.ToJson());
     }
 
     [Fact]
